@@ -1,0 +1,11 @@
+using Tray_Mac;
+
+namespace UnitTests;
+
+[TestClass]
+public class Tests
+{
+    [TestMethod]
+    public void PopupIsChatOrNote() =>
+        CollectionAssert.AreEqual(new[] { "Chat", "Note" }, Enum.GetNames<MessageMode>());
+}
