@@ -8,4 +8,8 @@ public class Tests
     [TestMethod]
     public void PopupIsChatOrNote() =>
         CollectionAssert.AreEqual(new[] { "Chat", "Note" }, Enum.GetNames<MessageMode>());
+
+    [TestMethod]
+    public void AssemblyCarriesItsVersion() =>
+        Assert.AreEqual(AssemblyVersionInformation.AssemblyVersion, typeof(MessageMode).Assembly.GetName().Version.ToString());
 }

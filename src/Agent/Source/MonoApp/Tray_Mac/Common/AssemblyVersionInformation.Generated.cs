@@ -1,3 +1,10 @@
+using System.Reflection;
+using System.Runtime.CompilerServices;
+using static System.AssemblyVersionInformation;
+
+[assembly: InternalsVisibleTo(InternalsVisibleTo), InternalsVisibleTo(InternalsVisibleTo_1), InternalsVisibleTo(InternalsVisibleTo_2), InternalsVisibleTo(InternalsVisibleTo_3)]
+[assembly: AssemblyProduct(AssemblyProduct), AssemblyCompany(AssemblyCompany), AssemblyCopyright(AssemblyCopyright), AssemblyTitle(AssemblyTitle), AssemblyVersion(AssemblyVersion), AssemblyFileVersion(AssemblyFileVersion)]
+
 namespace System
 {
 	static class AssemblyVersionInformation
